@@ -8,7 +8,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Management;
-using PowerAPI.Essbase;
 
 
 namespace ExcelAddIn1
@@ -113,7 +112,35 @@ namespace ExcelAddIn1
         {
             string[] toReturn = null;
             List<string> lstAvailableConnections = new List<string>();
+            lstAvailableConnections.AddRange(GetSubKeyNames("Connections"));
+            toReturn = lstAvailableConnections.ToArray();
             return toReturn;
+        }
+
+        /// <summary>
+        /// The names of the keys under the category, none when the category is missing.
+        /// </summary>
+        public static String[] GetSubKeyNames(string keyCategory)
+        {
+            RegistryKey SWKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\" + keyCategory);
+            return SWKey == null ? new string[0] : SWKey.GetSubKeyNames();
+        }
+
+        /// <summary>
+        /// Renames a key under the category, such as a saved connection or template.
+        /// </summary>
+        public static void RenameSubKey(string keyCategory, string subKeyName, string newSubKeyName)
+        {
+            RegistryKey parentKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\" + keyCategory, true);
+            new CommonMethods().RenameSubKey(parentKey, subKeyName, newSubKeyName);
+        }
+
+        /// <summary>
+        /// Deletes a key under the category with all it holds.
+        /// </summary>
+        public static void DeleteSubKey(string keyCategory, string subKeyName)
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\Ralnevel Solutions\PowerAdhocRibbon\" + keyCategory + "\\" + subKeyName, false);
         }
 
         /// <summary>

@@ -57,69 +57,69 @@ namespace ExcelAddIn1
 
         // Import the existing dll
         [DllImport("HsAddin.dll", CharSet = CharSet.Ansi)]
-        public static extern ThisAddIn.VariantVB HypGetSheetOption([In] Object vtSheetName, [In] Object vtItem);
+        public static extern ThisAddIn.VariantVB HypGetSheetOption([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [In, MarshalAs(UnmanagedType.Struct)] Object vtItem);
 
         [DllImport("HsAddin.dll", CharSet = CharSet.Ansi)]
-        static extern int HypSetSheetOption([In] Object vtSheetName, [In] Object vtItem, [In] Object vtOption);
+        static extern int HypSetSheetOption([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [In, MarshalAs(UnmanagedType.Struct)] Object vtItem, [In, MarshalAs(UnmanagedType.Struct)] Object vtOption);
 
         [DllImport("HsAddin.dll", CharSet = CharSet.Ansi)]
-        public static extern ThisAddIn.VariantVB HypGetDimensions([In] Object vtSheetName, [In] Object vtMemberNames, [In] Object Variant);
+        public static extern ThisAddIn.VariantVB HypGetDimensions([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [In, MarshalAs(UnmanagedType.Struct)] Object vtMemberNames, [In, MarshalAs(UnmanagedType.Struct)] Object Variant);
 
         [DllImport("HsAddin.dll", CharSet = CharSet.Ansi)]
-        internal static extern long HypRetrieve([In] Object vtSheetName);
+        internal static extern long HypRetrieve([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName);
 
         [DllImport("HsAddin.dll", CharSet = CharSet.Ansi)]
-        public static extern ThisAddIn.VariantVB HypSubmitData([In] Object vtSheetName);
+        public static extern ThisAddIn.VariantVB HypSubmitData([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypGetOption")]
-        internal static extern long HypGetOption(object item, out object value, object sheetName);
+        internal static extern long HypGetOption([MarshalAs(UnmanagedType.Struct)] object item, [MarshalAs(UnmanagedType.Struct)] out object value, [MarshalAs(UnmanagedType.Struct)] object sheetName);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetOption")]
-        internal static extern long HypSetOption(object item, object value, object sheetName);
+        internal static extern long HypSetOption([MarshalAs(UnmanagedType.Struct)] object item, [MarshalAs(UnmanagedType.Struct)] object value, [MarshalAs(UnmanagedType.Struct)] object sheetName);
 
         // Dimension Options
         [DllImport("HsAddin.dll", EntryPoint = "HypGetDimensions")]
-        internal static extern long HypGetDimensions(object sheetName, out object vtMemberNames, out object vtType);
+        internal static extern long HypGetDimensions([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] out object vtMemberNames, [MarshalAs(UnmanagedType.Struct)] out object vtType);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypSetMembers")]
         internal static extern long HypSetMembers(
-        [In] Object sheetName,
-        [In] Object vtDimensionName,
+        [In, MarshalAs(UnmanagedType.Struct)] Object sheetName,
+        [In, MarshalAs(UnmanagedType.Struct)] Object vtDimensionName,
         [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] paramArray);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypConnected")]
-        internal static extern long HypConnected([In] Object sheetName);
+        internal static extern long HypConnected([In, MarshalAs(UnmanagedType.Struct)] Object sheetName);
 
         // Zoom and Format Options
         [DllImport("HsAddin.dll", EntryPoint = "HypZoomIn")]
-        internal static extern long HypZoomIn(object sheetName, object vtSelection, object vtLevel, object vtAcross);
+        internal static extern long HypZoomIn([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection, [MarshalAs(UnmanagedType.Struct)] object vtLevel, [MarshalAs(UnmanagedType.Struct)] object vtAcross);
         [DllImport("HsAddin.dll", EntryPoint = "HypZoomOut")]
-        internal static extern long HypZoomOut(object sheetName, object vtSelection);
+        internal static extern long HypZoomOut([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypKeepOnly")]
-        internal static extern long HypKeepOnly(object sheetName, object vtSelection);
+        internal static extern long HypKeepOnly([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
         [DllImport("HsAddin.dll", EntryPoint = "HypRemoveOnly")]
-        internal static extern long HypRemoveOnly(object sheetName, object vtSelection);
+        internal static extern long HypRemoveOnly([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVPivot")]
         internal static extern long HypMenuVPivot();
         [DllImport("HsAddin.dll", EntryPoint = "HypPivotToPOV")]
-        internal static extern long HypPivotToPOV(object sheetName, object vtSelection);
+        internal static extern long HypPivotToPOV([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVMemberSelection")]
         internal static extern long HypMenuVMemberSelection();
         [DllImport("HsAddin.dll", EntryPoint = "HypCopyMetaData")]
-        internal static extern long HypCopyMetaData(object vtSourceSheetName, object vtDetinationSheetName);
+        internal static extern long HypCopyMetaData([MarshalAs(UnmanagedType.Struct)] object vtSourceSheetName, [MarshalAs(UnmanagedType.Struct)] object vtDetinationSheetName);
         [DllImport("HsAddin.dll", EntryPoint = "HypCreateConnection")]
         internal static extern long HypCreateConnection(
-            object vtSheetName,
-            object vtUserName,
-            object vtPassword,
-            object vtProvider,
-            object vtProviderURL,
-            object vtServerName,
-            object vtApplicationName,
-            object vtDatabaseName,
-            object vtFriendlyName,
-            object vtDescription);
+            [MarshalAs(UnmanagedType.Struct)] object vtSheetName,
+            [MarshalAs(UnmanagedType.Struct)] object vtUserName,
+            [MarshalAs(UnmanagedType.Struct)] object vtPassword,
+            [MarshalAs(UnmanagedType.Struct)] object vtProvider,
+            [MarshalAs(UnmanagedType.Struct)] object vtProviderURL,
+            [MarshalAs(UnmanagedType.Struct)] object vtServerName,
+            [MarshalAs(UnmanagedType.Struct)] object vtApplicationName,
+            [MarshalAs(UnmanagedType.Struct)] object vtDatabaseName,
+            [MarshalAs(UnmanagedType.Struct)] object vtFriendlyName,
+            [MarshalAs(UnmanagedType.Struct)] object vtDescription);
         [DllImport("HsAddin.dll", EntryPoint = "HypRetrieveAllWorkbooks")]
         internal static extern long HypRetrieveAllWorkbooks();
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVCellText")]
@@ -131,49 +131,60 @@ namespace ExcelAddIn1
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVSelectForm")]
         internal static extern long HypMenuVSelectForm();
         [DllImport("HsAddin.dll", EntryPoint = "HypListCalcScripts")]
-        internal static extern long HypListCalcScripts(object vtSheetName, object vtScriptArray);
+        internal static extern long HypListCalcScripts([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtScriptArray);
         [DllImport("HsAddin.dll", EntryPoint = "HypExecuteCalcScript")]
-        internal static extern long HypExecuteCalcScript(object vtSheetName, object vtCalcScript, object vtSynchronous);
+        internal static extern long HypExecuteCalcScript([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtCalcScript, [MarshalAs(UnmanagedType.Struct)] object vtSynchronous);
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVCalculation")]
         internal static extern long HypMenuVCalculation();
         [DllImport("HsAddin.dll", EntryPoint = "HypShowPanel")]
-        internal static extern long HypShowPanel(object bShow);
+        internal static extern long HypShowPanel([MarshalAs(UnmanagedType.Struct)] object bShow);
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVOptions")]
         internal static extern long HypMenuVOptions();
 
         // Aliases/Connections
         [DllImport("HsAddin.dll", EntryPoint = "HypSetAliasTable")]
-        internal static extern long HypSetAliasTable(object vtSheetName, object vtAliasTableName);
+        internal static extern long HypSetAliasTable([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtAliasTableName);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetGlobalOption")]
-        internal static extern long HypSetGlobalOption(Int64 vtItem, object vtGlobalOption);
+        internal static extern long HypSetGlobalOption(Int64 vtItem, [MarshalAs(UnmanagedType.Struct)] object vtGlobalOption);
         [DllImport("HsAddin.dll", EntryPoint = "HypGetGlobalOption")]
         public static extern ThisAddIn.VariantVB HypGetGlobalOption([In] Int64 vtItem);
         [DllImport("HsAddin.dll", EntryPoint = "HypGetConnectionInfo")]
-        internal static extern long HypGetConnectionInfo(out object vtServerName, out object vtUserName, out object vtPassword, out object vtApplicationName, out object vtDatabaseName, out object vtFriendlyName, out object vtURL, out object vtProviderType);
+        internal static extern long HypGetConnectionInfo([MarshalAs(UnmanagedType.Struct)] out object vtServerName, [MarshalAs(UnmanagedType.Struct)] out object vtUserName, [MarshalAs(UnmanagedType.Struct)] out object vtPassword, [MarshalAs(UnmanagedType.Struct)] out object vtApplicationName, [MarshalAs(UnmanagedType.Struct)] out object vtDatabaseName, [MarshalAs(UnmanagedType.Struct)] out object vtFriendlyName, [MarshalAs(UnmanagedType.Struct)] out object vtURL, [MarshalAs(UnmanagedType.Struct)] out object vtProviderType);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypIsConnectedToSharedConnections")]
         public static extern ThisAddIn.VariantVB HypIsConnectedToSharedConnections();
         [DllImport("HsAddin.dll", EntryPoint = "HypGetSharedConnectionsURL")]
-        internal static extern long HypGetSharedConnectionsURL(out object vtSharedConnURL);
+        internal static extern long HypGetSharedConnectionsURL([MarshalAs(UnmanagedType.Struct)] out object vtSharedConnURL);
         [DllImport("HsAddin.dll", EntryPoint = "HypConnectionExists")]
-        public static extern ThisAddIn.VariantVB HypConnectionExists(object vtFriendlyName);
+        public static extern ThisAddIn.VariantVB HypConnectionExists([MarshalAs(UnmanagedType.Struct)] object vtFriendlyName);
         [DllImport("HsAddin.dll", EntryPoint = "HypGetSheetInfo")]
-        public static extern long HypGetSheetInfo([In] Object vtSheetName, ref Object vtItemNameList, ref Object vtItemValueList);
+        public static extern long HypGetSheetInfo([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [MarshalAs(UnmanagedType.Struct)] ref Object vtItemNameList, [MarshalAs(UnmanagedType.Struct)] ref Object vtItemValueList);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetBasicAuthToken")]
-        public static extern long HypSetBasicAuthToken(Object vtUser, Object vtPassword);
+        public static extern long HypSetBasicAuthToken([MarshalAs(UnmanagedType.Struct)] Object vtUser, [MarshalAs(UnmanagedType.Struct)] Object vtPassword);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetCustomHeader")]
-        public static extern long HypSetCustomHeader(Object vtHeader);
+        public static extern long HypSetCustomHeader([MarshalAs(UnmanagedType.Struct)] Object vtHeader);
         [DllImport("HsAddin.dll", EntryPoint = "HypConnect")]
-        public static extern long HypConnect([In] Object vtSheetName, Object vtUserName, Object vtPassword, Object vtFriendlyName);
+        public static extern long HypConnect([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [MarshalAs(UnmanagedType.Struct)] Object vtUserName, [MarshalAs(UnmanagedType.Struct)] Object vtPassword, [MarshalAs(UnmanagedType.Struct)] Object vtFriendlyName);
         [DllImport("HsAddin.dll", EntryPoint = "HypDisconnectAll")]
         public static extern long HypDisconnectAll();
         [DllImport("HsAddin.dll", EntryPoint = "HypGetVersion")]
-        public static extern long HypGetVersion([In] Object vtID, out string[] vtValueList, Object vtVersionInfoFileCommand);
+        public static extern long HypGetVersion([In, MarshalAs(UnmanagedType.Struct)] Object vtID, out string[] vtValueList, [MarshalAs(UnmanagedType.Struct)] Object vtVersionInfoFileCommand);
 
 
         private void Ribbon1_Load(object sender, RibbonUIEventArgs e)
         {
+            ShowGroups();
+        }
 
+        /// <summary>
+        /// Hides each optional group while its setting is true.
+        /// </summary>
+        internal void ShowGroups()
+        {
+            grpHelp.Visible = !Properties.Settings.Default.optHideHelp;
+            grpRetention.Visible = !Properties.Settings.Default.optHideRetention;
+            grpZoomOptions.Visible = !Properties.Settings.Default.optHideZoom;
+            grpAlias.Visible = !Properties.Settings.Default.optHideActions;
         }
 
         private void Button1_Click(object sender, RibbonControlEventArgs e)
@@ -411,6 +422,34 @@ namespace ExcelAddIn1
             }
             Globals.ThisAddIn.Application.DisplayAlerts = true;
         }
+        private void btnZapSheet_Click(object sender, RibbonControlEventArgs e)
+        {
+            Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
+            ZapSheet(ActiveSheet);
+        }
+
+        private void btnZapWorkbook_Click(object sender, RibbonControlEventArgs e)
+        {
+            foreach (Excel.Worksheet sheet in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
+            {
+                ZapSheet(sheet);
+            }
+        }
+
+        /// <summary>
+        /// Replaces each formula that calls an Hs function with the value it returned.
+        /// </summary>
+        private static void ZapSheet(Excel.Worksheet sheet)
+        {
+            foreach (Excel.Range cell in sheet.UsedRange)
+            {
+                if ((bool)cell.HasFormula && System.Text.RegularExpressions.Regex.IsMatch(cell.Formula.ToString(), @"\bHs\w*\("))
+                {
+                    cell.Value2 = cell.Value2;
+                }
+            }
+        }
+
         public static DialogResult InputBox(string title, string promptText, ref string value)
         {
             Form form = new Form();
@@ -1170,13 +1209,13 @@ namespace ExcelAddIn1
 
         private void btnExportConnections_Click(object sender, RibbonControlEventArgs e)
         {
-            frmExportConnections oForm = new frmExportConnections();
+            frmBackupAndRestore oForm = new frmBackupAndRestore();
             oForm.ShowDialog();
         }
 
         private void btnImportConnections_Click(object sender, RibbonControlEventArgs e)
         {
-            frmImportConnections oForm = new frmImportConnections();
+            frmBackupAndRestore oForm = new frmBackupAndRestore();
             oForm.ShowDialog();
         }
 
@@ -2160,6 +2199,7 @@ namespace ExcelAddIn1
             this.btnBlog.Name = "btnBlog";
             this.btnBlog.ScreenTip = "Opens LannoBex's BLOG";
             this.btnBlog.ShowImage = true;
+            this.btnBlog.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.button2_Click);
             // 
             // btnTraining
             // 
@@ -2168,6 +2208,7 @@ namespace ExcelAddIn1
             this.btnTraining.Name = "btnTraining";
             this.btnTraining.ScreenTip = "Opens LannoBex's Training Center";
             this.btnTraining.ShowImage = true;
+            this.btnTraining.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnTraining_Click);
             // 
             // splbtnAcct
             // 
@@ -2264,6 +2305,81 @@ namespace ExcelAddIn1
             this.grpHelp.PerformLayout();
             this.ResumeLayout(false);
         }
+
+        internal Microsoft.Office.Tools.Ribbon.RibbonMenu mnuConnection;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnTest;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton button1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton sbtnRetrieve;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRefresh;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnNoSuppression;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRetrieveSupOn;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRefreshAll;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton sbtnZoomIn;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomInNext;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomInAll;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomInBottom;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomInSiblings;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomInSameLevel;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomInGeneration;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomInFormulas;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZoomOut;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton sbtnPivot;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton cmdPivot;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPivotPOV;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnKeepOnly;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRemoveOnly;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnMemberSelection;
+        internal Microsoft.Office.Tools.Ribbon.RibbonMenu mnuSelectAlias;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnDefault;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAliasNone;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splbtnFormat;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnFormatExcel;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCellStyles;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnUndo;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRedo;
+        internal Microsoft.Office.Tools.Ribbon.RibbonMenu mnuCellActions;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCellComments;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCellSupDet;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCellAttach;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCellHistory;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCellAdj;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCellSpread;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSubmit;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton sbtnZapper;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZapSheet;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnZapWorkbook;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCopySheet;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnUpdatePov;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splbtTemplates;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnOpenTemplate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnTemplateSave;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnManage;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCalc;
+        internal Microsoft.Office.Tools.Ribbon.RibbonMenu mnuAnalyze;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAnalyze;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAnalyzeWithSuppression;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPanel;
+        internal Microsoft.Office.Tools.Ribbon.RibbonMenu mnuOptions;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnOptions;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton mnuRibbonOptions;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splbtnAbout;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAbout;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnBlog;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnTraining;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splbtnAcct;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAccountInfo;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRefreshStatus;
+        internal Microsoft.Office.Tools.Ribbon.RibbonMenu menu1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnExportConnections;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnImportConnections;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnStripePay;
     }
 
+    partial class ThisRibbonCollection
+    {
+        internal Ribbon1 Ribbon1
+        {
+            get { return this.GetRibbon<Ribbon1>(); }
+        }
+    }
 }

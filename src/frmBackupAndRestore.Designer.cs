@@ -40,6 +40,7 @@ namespace ExcelAddIn1
             this.btnLoadFile.TabIndex = 1;
             this.btnLoadFile.Text = "Load File";
             this.btnLoadFile.UseVisualStyleBackColor = true;
+            this.btnLoadFile.Click += new System.EventHandler(this.btnLoadFile_Click);
             // 
             // btnExport
             // 

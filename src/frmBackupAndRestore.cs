@@ -12,9 +12,38 @@ namespace ExcelAddIn1
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Imports the rows shown, in the form that Export writes: the header line names the
+        /// columns, each row after it is a connection whose values are saved under its name.
+        /// Rows without a name are skipped.
+        /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            string[] lines = textBox1.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            string[] header = lines[0].Split(',');
+            for (int i = 0; i < header.Length; i++)
+                header[i] = header[i].Trim();
+            int nameColumn = Array.IndexOf(header, "Connection Name");
+            for (int row = 1; row < lines.Length; row++)
+            {
+                string[] values = lines[row].Split(',');
+                if (nameColumn < 0 || nameColumn >= values.Length || values[nameColumn].Trim() == "")
+                    continue;
+                for (int column = 0; column < header.Length && column < values.Length; column++)
+                {
+                    if (column != nameColumn)
+                        CommonMethods.WriteRegistryString("Connections\\" + values[nameColumn].Trim(), header[column], values[column]);
+                }
+            }
+            Globals.ThisAddIn.HasValidSubscription();
+        }
 
+        private void btnLoadFile_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                textBox1.Text = File.ReadAllText(openFileDialog.FileName);
+            }
         }
 
         /// <summary>
@@ -44,9 +73,7 @@ namespace ExcelAddIn1
                     // The password goes out as stored in the registry, the same string the connect
                     // handler decrypts.
                     tempLine = tempLine + CommonMethods.ReadRegistryString("Connections\\" + tempKey, "Password") + ",";
-                    // Registry value names are case-insensitive, so "Account type" reads a value
-                    // named Account Type in any casing.
-                    tempLine = tempLine + CommonMethods.ReadRegistryString("Connections\\" + tempKey, "Account type") + ",";
+                    tempLine = tempLine + CommonMethods.ReadRegistryString("Connections\\" + tempKey, "Account Type") + ",";
                     tempLine = tempLine + CommonMethods.ReadRegistryString("Connections\\" + tempKey, "Application Name") + ",";
                     tempLine = tempLine + CommonMethods.ReadRegistryString("Connections\\" + tempKey, "Plan Type");
                     sw.WriteLine(tempLine);

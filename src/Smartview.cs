@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ExcelAddIn1
+{
+    class Smartview
+    {
+        [DllImport("HsAddin.dll", EntryPoint = "HypUndo")]
+        internal static extern long HypUndo([MarshalAs(UnmanagedType.Struct)] object vtSheetName);
+        [DllImport("HsAddin.dll", EntryPoint = "HypRedo")]
+        internal static extern long HypRedo([MarshalAs(UnmanagedType.Struct)] object vtSheetName);
+    }
+}
