@@ -80,12 +80,13 @@ namespace ExcelAddIn1.Tests
 
         public static T Find<T>(this Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
-        public static void Click(this Control form, string name) => form.Find<Button>(name).PerformClick();
+        public static void Press(this Control form, string name) => form.Find<Button>(name).PerformClick();
     }
 
     /// <summary>
     /// Runs an action that may open modal windows, and hands each window that opens to the next
-    /// handler; a window with no handler left is closed. Returns the windows' titles.
+    /// handler, outside the timer's tick so that the handler may open windows in turn; a window
+    /// with no handler left is closed. Returns the windows' titles.
     /// </summary>
     static class Dialogs
     {
@@ -102,10 +103,8 @@ namespace ExcelAddIn1.Tests
                     return;
                 seen.Add(form);
                 titles.Add(form.Text);
-                if (pending.Count > 0)
-                    pending.Dequeue()(form);
-                else
-                    form.Close();
+                Action<Form> handle = pending.Count > 0 ? pending.Dequeue() : f => f.Close();
+                form.BeginInvoke(handle, form);
             };
             timer.Start();
             try { action(); }
