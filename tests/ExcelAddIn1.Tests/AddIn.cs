@@ -28,7 +28,7 @@ namespace ExcelAddIn1.Tests
 
         public static Ribbon1 Ribbon => Globals.Ribbons.Ribbon1;
         public static Excel.Application Excel => Host.Application;
-        public static Excel.Worksheet Sheet(int index) => Excel.ActiveWorkbook.Sheets[index];
+        public static Excel.Worksheet Sheet(object indexOrName) => Excel.ActiveWorkbook.Sheets[indexOrName];
 
         /// <summary>A fresh state: no saved connections or templates, Sheet1 active, not connected, unpaid.</summary>
         public static void Reset()
