@@ -85,7 +85,7 @@ namespace ExcelAddIn1.Tests
             Assert.True(AddIn.SheetOption("Sheet1", 6) && AddIn.SheetOption("Sheet1", 7) && AddIn.SheetOption("Sheet1", 9));
             Assert.All(new[] { 41, 42, 43, 44 }, item => Assert.Equal(true, AddIn.Option(item, "Sheet1")));
 
-            AddIn.Sheet(2).Activate();
+            AddIn.Sheet("Sheet2").Activate();
             Assert.False(Ribbon.chkMissing.Checked || Ribbon.chkColAccess.Checked || Ribbon.chkSuppressEmptyBlocks.Checked);
             AddIn.Sheet(1).Activate();
             Assert.True(Ribbon.chkZero.Checked && Ribbon.chkColZero.Checked && Ribbon.chkSuppressEmptyBlocks.Checked);
@@ -97,7 +97,7 @@ namespace ExcelAddIn1.Tests
         {
             Ribbon.chkMissing.Checked = true;
             Properties.Settings.Default.optContextChanging = false;
-            try { AddIn.Sheet(2).Activate(); }
+            try { AddIn.Sheet("Sheet2").Activate(); }
             finally { Properties.Settings.Default.optContextChanging = true; }
             Assert.True(Ribbon.chkMissing.Checked);
         }
