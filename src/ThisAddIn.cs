@@ -20,7 +20,6 @@ namespace ExcelAddIn1
             [FieldOffset(4)] public short wReserved2;
             [FieldOffset(6)] public short wReserved3;
             [FieldOffset(8)] public short boolVal;
-            [FieldOffset(8)] public int lVal;
             [FieldOffset(8)] public IntPtr pvRecord;
             [FieldOffset(16)] public IntPtr pRecInfo;
         }

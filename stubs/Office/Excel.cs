@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum XlMousePointer { xlDefault = -4143, xlWait = 2, xlNorthwestArrow = 1, xlIBeam = 3 }
+    public enum XlMousePointer { xlDefault = -4143, xlWait = 2 }
 
     public delegate void AppEvents_SheetActivateEventHandler(object Sh);
 
@@ -142,7 +142,6 @@ namespace Microsoft.Office.Interop.Excel
         public int Column { get; }
         private int LastRow { get; }
         private int LastColumn { get; }
-        public Worksheet Worksheet => sheet;
         public Lines Rows => new Lines { Count = LastRow - Row + 1 };
         public Lines Columns => new Lines { Count = LastColumn - Column + 1 };
 
@@ -160,7 +159,6 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>Setting a value removes the cell's formula.</summary>
         public object Value2 { get => value; set => Set(value, null); }
-        public object Value { get => value; set => Set(value, null); }
 
         /// <summary>A text starting with "=" is kept as the formula; any other is the value.</summary>
         public object Formula

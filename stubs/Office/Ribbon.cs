@@ -16,11 +16,7 @@ namespace Microsoft.Office.Tools.Ribbon
 
     public class RibbonControlId { public RibbonControlIdType ControlIdType { get; set; } }
 
-    public class RibbonControlEventArgs : EventArgs
-    {
-        public RibbonControlEventArgs(RibbonControl control) { Control = control; }
-        public RibbonControl Control { get; }
-    }
+    public class RibbonControlEventArgs : EventArgs { }
 
     public class RibbonUIEventArgs : EventArgs { }
 
@@ -72,7 +68,7 @@ namespace Microsoft.Office.Tools.Ribbon
         public event RibbonControlEventHandler Click;
 
         /// <summary>What a user's click does: a toggle flips first, then Click is raised.</summary>
-        public virtual void PerformClick() { Click?.Invoke(this, new RibbonControlEventArgs(this)); }
+        public virtual void PerformClick() { Click?.Invoke(this, new RibbonControlEventArgs()); }
     }
 
     public class RibbonToggleButton : RibbonButton
@@ -97,7 +93,7 @@ namespace Microsoft.Office.Tools.Ribbon
         public int SelectedItemIndex { get; set; }
         public event RibbonControlEventHandler SelectionChanged;
 
-        public void Select(int index) { SelectedItemIndex = index; SelectionChanged?.Invoke(this, new RibbonControlEventArgs(this)); }
+        public void Select(int index) { SelectedItemIndex = index; SelectionChanged?.Invoke(this, new RibbonControlEventArgs()); }
     }
 
     public class RibbonComboBox : RibbonControl
@@ -106,7 +102,7 @@ namespace Microsoft.Office.Tools.Ribbon
         public string Text { get; set; }
         public event RibbonControlEventHandler TextChanged;
 
-        public void Enter(string text) { Text = text; TextChanged?.Invoke(this, new RibbonControlEventArgs(this)); }
+        public void Enter(string text) { Text = text; TextChanged?.Invoke(this, new RibbonControlEventArgs()); }
     }
 
     /// <summary>Makes the ribbon controls, and keeps the ribbons made with it.</summary>
@@ -189,6 +185,5 @@ namespace Microsoft.Office.Tools
 
         protected T GetHostItem<T>(Type type, string cookie) => (T)serviceProvider.GetService(type);
         protected virtual void OnStartup() { Startup?.Invoke(this, EventArgs.Empty); }
-        public virtual void OnShutdown() { Shutdown?.Invoke(this, EventArgs.Empty); }
     }
 }
