@@ -1,16 +1,14 @@
 // Stand-in for the billing service: an HTTP server on 127.0.0.1 answering, in the billing API's
-// form, the lists of customers by email and of a customer's subscriptions by status. It starts
-// with no customer and no subscription, so every user is unpaid; only a caller's own requests to
-// create a customer and a subscription for it add a paying one.
+// form, the lists of customers by email and of a customer's subscriptions by status. It answers
+// unpaid for everybody: nothing over HTTP creates a customer or a subscription, and only a test's
+// own call to AddPayingCustomer, in the same process, adds a paying one.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Web;
 using Newtonsoft.Json.Linq;
 
 namespace Billing
@@ -45,7 +43,6 @@ namespace Billing
             try { context = listener.EndGetContext(result); }
             catch (Exception) { return; }
             listener.BeginGetContext(Serve, null);
-            NameValueCollection form = HttpUtility.ParseQueryString(new StreamReader(context.Request.InputStream).ReadToEnd());
             NameValueCollection query = context.Request.QueryString;
             string route = context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath;
             JObject answer;
@@ -56,15 +53,9 @@ namespace Billing
                     case "GET /v1/customers":
                         answer = List(customers.Where(c => query["email"] == null || (string)c["email"] == query["email"]));
                         break;
-                    case "POST /v1/customers":
-                        answer = Add(customers, new JObject { ["object"] = "customer", ["email"] = form["email"] }, "cus_");
-                        break;
                     case "GET /v1/subscriptions":
                         answer = List(subscriptions.Where(s => (query["customer"] == null || (string)s["customer"] == query["customer"])
                             && (query["status"] == null || (string)s["status"] == query["status"])));
-                        break;
-                    case "POST /v1/subscriptions":
-                        answer = Add(subscriptions, new JObject { ["object"] = "subscription", ["customer"] = form["customer"], ["status"] = "active" }, "sub_");
                         break;
                     default:
                         context.Response.StatusCode = 404;
@@ -80,6 +71,16 @@ namespace Billing
 
         private static JObject List(IEnumerable<JObject> items) =>
             new JObject { ["object"] = "list", ["data"] = new JArray(items), ["has_more"] = false };
+
+        /// <summary>Adds a customer with an active subscription for the email; for tests only.</summary>
+        public void AddPayingCustomer(string email)
+        {
+            lock (customers)
+            {
+                JObject customer = Add(customers, new JObject { ["object"] = "customer", ["email"] = email }, "cus_");
+                Add(subscriptions, new JObject { ["object"] = "subscription", ["customer"] = customer["id"], ["status"] = "active" }, "sub_");
+            }
+        }
 
         private static JObject Add(List<JObject> items, JObject item, string idPrefix)
         {

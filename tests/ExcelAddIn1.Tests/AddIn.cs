@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using Microsoft.Win32;
-using Stripe;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -53,12 +52,10 @@ namespace ExcelAddIn1.Tests
             CommonMethods.WriteRegistryString(category, "Plan Type", "Plan1");
         }
 
-        /// <summary>Makes the user a paying customer at the billing stand-in, through its API.</summary>
+        /// <summary>Makes the user a paying customer at the billing stand-in.</summary>
         public static void Subscribe(string email)
         {
-            var client = new StripeClient("sk_test", apiBase: Billing.Url);
-            Customer customer = new CustomerService(client).Create(new CustomerCreateOptions { Email = email });
-            new SubscriptionService(client).Create(new SubscriptionCreateOptions { Customer = customer.Id });
+            Billing.AddPayingCustomer(email);
             Properties.Settings.Default.User_email = email;
         }
 
