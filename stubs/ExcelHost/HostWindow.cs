@@ -1,6 +1,7 @@
-// Stand-in for Excel's window: the ribbon's tab with its groups and controls, the status bar and the
-// workbook's sheet tabs. Clicking a control raises its ribbon event; what the add-in changes on a
-// control (label, visible, enabled, checked) is shown again a few times a second.
+// Stand-in for Excel's window: the ribbon's tab with its groups and controls, the active sheet's
+// cells, the status bar and the workbook's sheet tabs. Clicking a control raises its ribbon event;
+// what the add-in changes on a control (label, visible, enabled, checked) or in the cells is shown
+// again a few times a second. Typing into a cell sets its Formula.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -22,8 +23,8 @@ namespace ExcelHost
         {
             this.host = host;
             Text = "Excel";
-            Size = new Size(1400, 420);
-            var tab = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+            Size = new Size(1400, 900);
+            var tab = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 310, AutoScroll = true };
             foreach (RibbonTab ribbonTab in host.Ribbons.SelectMany(r => r.Tabs))
             {
                 Text = "Excel - " + ribbonTab.Label;
@@ -39,6 +40,15 @@ namespace ExcelHost
             }
             var statusStrip = new StatusStrip();
             statusStrip.Items.Add(status);
+            var grid = new DataGridView { Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, ColumnCount = 10, RowCount = 20 };
+            for (int column = 0; column < grid.ColumnCount; column++)
+                grid.Columns[column].HeaderText = ((char)('A' + column)).ToString();
+            for (int row = 0; row < grid.RowCount; row++)
+                grid.Rows[row].HeaderCell.Value = (row + 1).ToString();
+            grid.CellValueNeeded += (s, e) => e.Value = ActiveSheet.Cells[e.RowIndex + 1, e.ColumnIndex + 1].Formula;
+            grid.CellValuePushed += (s, e) => ActiveSheet.Cells[e.RowIndex + 1, e.ColumnIndex + 1].Formula = e.Value;
+            refreshers.Add(() => { if (!grid.IsCurrentCellInEditMode) grid.Invalidate(); });
+            Controls.Add(grid);
             Controls.Add(tab);
             Controls.Add(sheetTabs);
             Controls.Add(statusStrip);
@@ -152,6 +162,8 @@ namespace ExcelHost
             refreshers.Add(() => control.Text = item.Label);
             return control;
         }
+
+        private Excel.Worksheet ActiveSheet => host.Application.ActiveWorkbook.ActiveSheet;
 
         private void RefreshAll()
         {
