@@ -171,7 +171,7 @@ namespace ExcelHost
                 refresh();
             status.Text = Convert.ToString(host.Application.StatusBar);
             string[] names = host.Application.ActiveWorkbook.Sheets.Cast<Excel.Worksheet>().Select(s => s.Name).ToArray();
-            string active = host.Application.ActiveWorkbook.ActiveSheet.Name;
+            string active = ActiveSheet.Name;
             if (!names.SequenceEqual(sheetTabs.Items.Cast<ToolStripItem>().Select(i => i.Text)))
             {
                 sheetTabs.Items.Clear();
