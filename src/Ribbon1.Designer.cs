@@ -66,50 +66,50 @@ namespace ExcelAddIn1
         public static extern ThisAddIn.VariantVB HypGetDimensions([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [In, MarshalAs(UnmanagedType.Struct)] Object vtMemberNames, [In, MarshalAs(UnmanagedType.Struct)] Object Variant);
 
         [DllImport("HsAddin.dll", CharSet = CharSet.Ansi)]
-        internal static extern long HypRetrieve([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName);
+        internal static extern int HypRetrieve([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName);
 
         [DllImport("HsAddin.dll", CharSet = CharSet.Ansi)]
-        public static extern ThisAddIn.VariantVB HypSubmitData([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName);
+        public static extern int HypSubmitData([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypGetOption")]
-        internal static extern long HypGetOption([MarshalAs(UnmanagedType.Struct)] object item, [MarshalAs(UnmanagedType.Struct)] out object value, [MarshalAs(UnmanagedType.Struct)] object sheetName);
+        internal static extern int HypGetOption([MarshalAs(UnmanagedType.Struct)] object item, [MarshalAs(UnmanagedType.Struct)] out object value, [MarshalAs(UnmanagedType.Struct)] object sheetName);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetOption")]
-        internal static extern long HypSetOption([MarshalAs(UnmanagedType.Struct)] object item, [MarshalAs(UnmanagedType.Struct)] object value, [MarshalAs(UnmanagedType.Struct)] object sheetName);
+        internal static extern int HypSetOption([MarshalAs(UnmanagedType.Struct)] object item, [MarshalAs(UnmanagedType.Struct)] object value, [MarshalAs(UnmanagedType.Struct)] object sheetName);
 
         // Dimension Options
         [DllImport("HsAddin.dll", EntryPoint = "HypGetDimensions")]
-        internal static extern long HypGetDimensions([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] out object vtMemberNames, [MarshalAs(UnmanagedType.Struct)] out object vtType);
+        internal static extern int HypGetDimensions([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] out object vtMemberNames, [MarshalAs(UnmanagedType.Struct)] out object vtType);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypSetMembers")]
-        internal static extern long HypSetMembers(
+        internal static extern int HypSetMembers(
         [In, MarshalAs(UnmanagedType.Struct)] Object sheetName,
         [In, MarshalAs(UnmanagedType.Struct)] Object vtDimensionName,
         [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] paramArray);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypConnected")]
-        internal static extern long HypConnected([In, MarshalAs(UnmanagedType.Struct)] Object sheetName);
+        internal static extern int HypConnected([In, MarshalAs(UnmanagedType.Struct)] Object sheetName);
 
         // Zoom and Format Options
         [DllImport("HsAddin.dll", EntryPoint = "HypZoomIn")]
-        internal static extern long HypZoomIn([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection, [MarshalAs(UnmanagedType.Struct)] object vtLevel, [MarshalAs(UnmanagedType.Struct)] object vtAcross);
+        internal static extern int HypZoomIn([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection, [MarshalAs(UnmanagedType.Struct)] object vtLevel, [MarshalAs(UnmanagedType.Struct)] object vtAcross);
         [DllImport("HsAddin.dll", EntryPoint = "HypZoomOut")]
-        internal static extern long HypZoomOut([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
+        internal static extern int HypZoomOut([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypKeepOnly")]
-        internal static extern long HypKeepOnly([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
+        internal static extern int HypKeepOnly([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
         [DllImport("HsAddin.dll", EntryPoint = "HypRemoveOnly")]
-        internal static extern long HypRemoveOnly([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
+        internal static extern int HypRemoveOnly([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVPivot")]
-        internal static extern long HypMenuVPivot();
+        internal static extern int HypMenuVPivot();
         [DllImport("HsAddin.dll", EntryPoint = "HypPivotToPOV")]
-        internal static extern long HypPivotToPOV([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
+        internal static extern int HypPivotToPOV([MarshalAs(UnmanagedType.Struct)] object sheetName, [MarshalAs(UnmanagedType.Struct)] object vtSelection);
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVMemberSelection")]
-        internal static extern long HypMenuVMemberSelection();
+        internal static extern int HypMenuVMemberSelection();
         [DllImport("HsAddin.dll", EntryPoint = "HypCopyMetaData")]
-        internal static extern long HypCopyMetaData([MarshalAs(UnmanagedType.Struct)] object vtSourceSheetName, [MarshalAs(UnmanagedType.Struct)] object vtDetinationSheetName);
+        internal static extern int HypCopyMetaData([MarshalAs(UnmanagedType.Struct)] object vtSourceSheetName, [MarshalAs(UnmanagedType.Struct)] object vtDetinationSheetName);
         [DllImport("HsAddin.dll", EntryPoint = "HypCreateConnection")]
-        internal static extern long HypCreateConnection(
+        internal static extern int HypCreateConnection(
             [MarshalAs(UnmanagedType.Struct)] object vtSheetName,
             [MarshalAs(UnmanagedType.Struct)] object vtUserName,
             [MarshalAs(UnmanagedType.Struct)] object vtPassword,
@@ -121,54 +121,54 @@ namespace ExcelAddIn1
             [MarshalAs(UnmanagedType.Struct)] object vtFriendlyName,
             [MarshalAs(UnmanagedType.Struct)] object vtDescription);
         [DllImport("HsAddin.dll", EntryPoint = "HypRetrieveAllWorkbooks")]
-        internal static extern long HypRetrieveAllWorkbooks();
+        internal static extern int HypRetrieveAllWorkbooks();
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVCellText")]
-        internal static extern long HypMenuVCellText();
+        internal static extern int HypMenuVCellText();
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVSupportingDetails")]
-        internal static extern long HypMenuVSupportingDetails();
+        internal static extern int HypMenuVSupportingDetails();
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVAdjust")]
-        internal static extern long HypMenuVAdjust();
+        internal static extern int HypMenuVAdjust();
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVSelectForm")]
-        internal static extern long HypMenuVSelectForm();
+        internal static extern int HypMenuVSelectForm();
         [DllImport("HsAddin.dll", EntryPoint = "HypListCalcScripts")]
-        internal static extern long HypListCalcScripts([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtScriptArray);
+        internal static extern int HypListCalcScripts([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtScriptArray);
         [DllImport("HsAddin.dll", EntryPoint = "HypExecuteCalcScript")]
-        internal static extern long HypExecuteCalcScript([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtCalcScript, [MarshalAs(UnmanagedType.Struct)] object vtSynchronous);
+        internal static extern int HypExecuteCalcScript([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtCalcScript, [MarshalAs(UnmanagedType.Struct)] object vtSynchronous);
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVCalculation")]
-        internal static extern long HypMenuVCalculation();
+        internal static extern int HypMenuVCalculation();
         [DllImport("HsAddin.dll", EntryPoint = "HypShowPanel")]
-        internal static extern long HypShowPanel([MarshalAs(UnmanagedType.Struct)] object bShow);
+        internal static extern int HypShowPanel([MarshalAs(UnmanagedType.Struct)] object bShow);
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVOptions")]
-        internal static extern long HypMenuVOptions();
+        internal static extern int HypMenuVOptions();
 
         // Aliases/Connections
         [DllImport("HsAddin.dll", EntryPoint = "HypSetAliasTable")]
-        internal static extern long HypSetAliasTable([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtAliasTableName);
+        internal static extern int HypSetAliasTable([MarshalAs(UnmanagedType.Struct)] object vtSheetName, [MarshalAs(UnmanagedType.Struct)] object vtAliasTableName);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetGlobalOption")]
-        internal static extern long HypSetGlobalOption(Int64 vtItem, [MarshalAs(UnmanagedType.Struct)] object vtGlobalOption);
+        internal static extern int HypSetGlobalOption(Int64 vtItem, [MarshalAs(UnmanagedType.Struct)] object vtGlobalOption);
         [DllImport("HsAddin.dll", EntryPoint = "HypGetGlobalOption")]
         public static extern ThisAddIn.VariantVB HypGetGlobalOption([In] Int64 vtItem);
         [DllImport("HsAddin.dll", EntryPoint = "HypGetConnectionInfo")]
-        internal static extern long HypGetConnectionInfo([MarshalAs(UnmanagedType.Struct)] out object vtServerName, [MarshalAs(UnmanagedType.Struct)] out object vtUserName, [MarshalAs(UnmanagedType.Struct)] out object vtPassword, [MarshalAs(UnmanagedType.Struct)] out object vtApplicationName, [MarshalAs(UnmanagedType.Struct)] out object vtDatabaseName, [MarshalAs(UnmanagedType.Struct)] out object vtFriendlyName, [MarshalAs(UnmanagedType.Struct)] out object vtURL, [MarshalAs(UnmanagedType.Struct)] out object vtProviderType);
+        internal static extern int HypGetConnectionInfo([MarshalAs(UnmanagedType.Struct)] out object vtServerName, [MarshalAs(UnmanagedType.Struct)] out object vtUserName, [MarshalAs(UnmanagedType.Struct)] out object vtPassword, [MarshalAs(UnmanagedType.Struct)] out object vtApplicationName, [MarshalAs(UnmanagedType.Struct)] out object vtDatabaseName, [MarshalAs(UnmanagedType.Struct)] out object vtFriendlyName, [MarshalAs(UnmanagedType.Struct)] out object vtURL, [MarshalAs(UnmanagedType.Struct)] out object vtProviderType);
 
         [DllImport("HsAddin.dll", EntryPoint = "HypIsConnectedToSharedConnections")]
         public static extern ThisAddIn.VariantVB HypIsConnectedToSharedConnections();
         [DllImport("HsAddin.dll", EntryPoint = "HypGetSharedConnectionsURL")]
-        internal static extern long HypGetSharedConnectionsURL([MarshalAs(UnmanagedType.Struct)] out object vtSharedConnURL);
+        internal static extern int HypGetSharedConnectionsURL([MarshalAs(UnmanagedType.Struct)] out object vtSharedConnURL);
         [DllImport("HsAddin.dll", EntryPoint = "HypConnectionExists")]
         public static extern ThisAddIn.VariantVB HypConnectionExists([MarshalAs(UnmanagedType.Struct)] object vtFriendlyName);
         [DllImport("HsAddin.dll", EntryPoint = "HypGetSheetInfo")]
-        public static extern long HypGetSheetInfo([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [MarshalAs(UnmanagedType.Struct)] ref Object vtItemNameList, [MarshalAs(UnmanagedType.Struct)] ref Object vtItemValueList);
+        public static extern int HypGetSheetInfo([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [MarshalAs(UnmanagedType.Struct)] ref Object vtItemNameList, [MarshalAs(UnmanagedType.Struct)] ref Object vtItemValueList);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetBasicAuthToken")]
-        public static extern long HypSetBasicAuthToken([MarshalAs(UnmanagedType.Struct)] Object vtUser, [MarshalAs(UnmanagedType.Struct)] Object vtPassword);
+        public static extern int HypSetBasicAuthToken([MarshalAs(UnmanagedType.Struct)] Object vtUser, [MarshalAs(UnmanagedType.Struct)] Object vtPassword);
         [DllImport("HsAddin.dll", EntryPoint = "HypSetCustomHeader")]
-        public static extern long HypSetCustomHeader([MarshalAs(UnmanagedType.Struct)] Object vtHeader);
+        public static extern int HypSetCustomHeader([MarshalAs(UnmanagedType.Struct)] Object vtHeader);
         [DllImport("HsAddin.dll", EntryPoint = "HypConnect")]
-        public static extern long HypConnect([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [MarshalAs(UnmanagedType.Struct)] Object vtUserName, [MarshalAs(UnmanagedType.Struct)] Object vtPassword, [MarshalAs(UnmanagedType.Struct)] Object vtFriendlyName);
+        public static extern int HypConnect([In, MarshalAs(UnmanagedType.Struct)] Object vtSheetName, [MarshalAs(UnmanagedType.Struct)] Object vtUserName, [MarshalAs(UnmanagedType.Struct)] Object vtPassword, [MarshalAs(UnmanagedType.Struct)] Object vtFriendlyName);
         [DllImport("HsAddin.dll", EntryPoint = "HypDisconnectAll")]
-        public static extern long HypDisconnectAll();
+        public static extern int HypDisconnectAll();
         [DllImport("HsAddin.dll", EntryPoint = "HypGetVersion")]
-        public static extern long HypGetVersion([In, MarshalAs(UnmanagedType.Struct)] Object vtID, out string[] vtValueList, [MarshalAs(UnmanagedType.Struct)] Object vtVersionInfoFileCommand);
+        public static extern int HypGetVersion([In, MarshalAs(UnmanagedType.Struct)] Object vtID, out string[] vtValueList, [MarshalAs(UnmanagedType.Struct)] Object vtVersionInfoFileCommand);
 
 
         private void Ribbon1_Load(object sender, RibbonUIEventArgs e)
@@ -331,6 +331,12 @@ namespace ExcelAddIn1
             Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
             var rs = Ribbon1.HypSubmitData(ActiveSheet.Name);
             sw.Stop();
+            if (rs != 0)
+            {
+                MessageBox.Show("The data was not submitted.  This may be due to a connection disruption to the application.  " +
+                    "Please let the developer know that error " + string.Format("{0}", rs) + " has occured and how.", "An Error Has Occured", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             var ThisApplication = Globals.ThisAddIn.Application;
             ThisApplication.StatusBar = String.Format("The data submission completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
         }
@@ -501,7 +507,7 @@ namespace ExcelAddIn1
             Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
             var answer = Ribbon1.HypRetrieve(ActiveSheet.Name);
             object val = Ribbon1.HypRetrieve(ActiveSheet.Name);
-            answer = (int)(Int64)val;
+            answer = (int)val;
             if (answer == 1000)
             {
                 MessageBox.Show("An error occured retrieving your worksheet.  The error indicates your suppression settings have caused the data collection to return zero cells or you have an invalid adhoc worksheet.", "Power Adhoc Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

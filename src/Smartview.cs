@@ -6,8 +6,8 @@ namespace ExcelAddIn1
     class Smartview
     {
         [DllImport("HsAddin.dll", EntryPoint = "HypUndo")]
-        internal static extern long HypUndo([MarshalAs(UnmanagedType.Struct)] object vtSheetName);
+        internal static extern int HypUndo([MarshalAs(UnmanagedType.Struct)] object vtSheetName);
         [DllImport("HsAddin.dll", EntryPoint = "HypRedo")]
-        internal static extern long HypRedo([MarshalAs(UnmanagedType.Struct)] object vtSheetName);
+        internal static extern int HypRedo([MarshalAs(UnmanagedType.Struct)] object vtSheetName);
     }
 }

@@ -2,7 +2,8 @@
  * Stand-in for the reporting add-in's DLL (HsAddin.dll) and the server behind it, built as
  * libHsAddin.so. It keeps in memory the options set per sheet, per item and globally, and whether
  * it is connected; the actions (retrieve, zoom, pivot, submit, the dialogs, ...) do no reporting
- * work: they answer 0 while connected and NOT_CONNECTED while not.
+ * work: they answer 0 while connected and NOT_CONNECTED while not. Statuses are 32-bit, as the
+ * DLL's are.
  * Arguments arrive as VARIANTs. A sheet given by name (VT_BSTR) keeps its own options; a sheet
  * given as an object (VT_DISPATCH) or not at all means the sheet last named.
  */
@@ -112,7 +113,7 @@ static VARIANT get(char scope, const Name *sheet, int64_t item)
     return e ? e->value : none;
 }
 
-static int64_t action(void) { return connected ? 0 : NOT_CONNECTED; }
+static int32_t action(void) { return connected ? 0 : NOT_CONNECTED; }
 
 /* Options: 'S' sheet options, 'O' options (given with a sheet), 'G' global options. */
 VARIANT HypGetSheetOption(VARIANT sheet, VARIANT item) { return get('S', sheet_of(&sheet), number_of(&item)); }
@@ -123,14 +124,14 @@ int HypSetSheetOption(VARIANT sheet, VARIANT item, VARIANT option)
     return 0;
 }
 
-int64_t HypGetOption(VARIANT item, VARIANT *value, VARIANT sheet)
+int32_t HypGetOption(VARIANT item, VARIANT *value, VARIANT sheet)
 {
     VARIANT stored = get('O', sheet_of(&sheet), number_of(&item));
     *value = variant_copy(&stored);
     return 0;
 }
 
-int64_t HypSetOption(VARIANT item, VARIANT value, VARIANT sheet)
+int32_t HypSetOption(VARIANT item, VARIANT value, VARIANT sheet)
 {
     set('O', sheet_of(&sheet), number_of(&item), &value);
     return 0;
@@ -140,21 +141,21 @@ static const Name no_sheet;
 
 VARIANT HypGetGlobalOption(int64_t item) { return get('G', &no_sheet, item); }
 
-int64_t HypSetGlobalOption(int64_t item, VARIANT value)
+int32_t HypSetGlobalOption(int64_t item, VARIANT value)
 {
     set('G', &no_sheet, item, &value);
     return 0;
 }
 
 /* Connection */
-int64_t HypSetBasicAuthToken(VARIANT vtUser, VARIANT vtPassword)
+int32_t HypSetBasicAuthToken(VARIANT vtUser, VARIANT vtPassword)
 {
     name_from(&user, &vtUser);
     name_from(&password, &vtPassword);
     return 0;
 }
 
-int64_t HypConnect(VARIANT sheet, VARIANT vtUser, VARIANT vtPassword, VARIANT friendlyName)
+int32_t HypConnect(VARIANT sheet, VARIANT vtUser, VARIANT vtPassword, VARIANT friendlyName)
 {
     sheet_of(&sheet);
     name_from(&user, &vtUser);
@@ -163,33 +164,28 @@ int64_t HypConnect(VARIANT sheet, VARIANT vtUser, VARIANT vtPassword, VARIANT fr
     return connected ? 0 : NOT_CONNECTED;
 }
 
-int64_t HypDisconnectAll(void)
+int32_t HypDisconnectAll(void)
 {
     connected = 0;
     return 0;
 }
 
 /* Actions on a sheet */
-int64_t HypRetrieve(VARIANT sheet) { sheet_of(&sheet); return action(); }
-int64_t HypRetrieveAllWorkbooks(void) { return action(); }
-int64_t HypZoomIn(VARIANT sheet, VARIANT selection, VARIANT level, VARIANT across) { sheet_of(&sheet); return action(); }
-int64_t HypZoomOut(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
-int64_t HypKeepOnly(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
-int64_t HypRemoveOnly(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
-int64_t HypPivotToPOV(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
-int64_t HypUndo(VARIANT sheet) { sheet_of(&sheet); return action(); }
-int64_t HypRedo(VARIANT sheet) { sheet_of(&sheet); return action(); }
-int64_t HypSetMembers(VARIANT sheet, VARIANT dimension, void *members) { sheet_of(&sheet); return action(); }
+int32_t HypRetrieve(VARIANT sheet) { sheet_of(&sheet); return action(); }
+int32_t HypRetrieveAllWorkbooks(void) { return action(); }
+int32_t HypZoomIn(VARIANT sheet, VARIANT selection, VARIANT level, VARIANT across) { sheet_of(&sheet); return action(); }
+int32_t HypZoomOut(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
+int32_t HypKeepOnly(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
+int32_t HypRemoveOnly(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
+int32_t HypPivotToPOV(VARIANT sheet, VARIANT selection) { sheet_of(&sheet); return action(); }
+int32_t HypUndo(VARIANT sheet) { sheet_of(&sheet); return action(); }
+int32_t HypRedo(VARIANT sheet) { sheet_of(&sheet); return action(); }
+int32_t HypSetMembers(VARIANT sheet, VARIANT dimension, void *members) { sheet_of(&sheet); return action(); }
 
-VARIANT HypSubmitData(VARIANT sheet)
-{
-    sheet_of(&sheet);
-    VARIANT result = { .vt = VT_I4, .lVal = (int32_t)action() };
-    return result;
-}
+int32_t HypSubmitData(VARIANT sheet) { sheet_of(&sheet); return action(); }
 
 /* The alias table is kept per sheet, as option item -1 of the sheet. */
-int64_t HypSetAliasTable(VARIANT sheet, VARIANT table)
+int32_t HypSetAliasTable(VARIANT sheet, VARIANT table)
 {
     const Name *name = sheet_of(&sheet);
     if (!connected) return NOT_CONNECTED;
@@ -198,7 +194,7 @@ int64_t HypSetAliasTable(VARIANT sheet, VARIANT table)
 }
 
 /* Copies the source sheet's options to the destination sheet. */
-int64_t HypCopyMetaData(VARIANT source, VARIANT destination)
+int32_t HypCopyMetaData(VARIANT source, VARIANT destination)
 {
     if (!connected) return NOT_CONNECTED;
     Name from, to;
@@ -214,23 +210,23 @@ int64_t HypCopyMetaData(VARIANT source, VARIANT destination)
 }
 
 /* Dialogs of the reporting add-in */
-int64_t HypMenuVPivot(void) { return action(); }
-int64_t HypMenuVMemberSelection(void) { return action(); }
-int64_t HypMenuVCellText(void) { return action(); }
-int64_t HypMenuVSupportingDetails(void) { return action(); }
-int64_t HypMenuVAdjust(void) { return action(); }
-int64_t HypMenuVOptions(void) { return action(); }
-int64_t HypShowPanel(VARIANT show) { return action(); }
+int32_t HypMenuVPivot(void) { return action(); }
+int32_t HypMenuVMemberSelection(void) { return action(); }
+int32_t HypMenuVCellText(void) { return action(); }
+int32_t HypMenuVSupportingDetails(void) { return action(); }
+int32_t HypMenuVAdjust(void) { return action(); }
+int32_t HypMenuVOptions(void) { return action(); }
+int32_t HypShowPanel(VARIANT show) { return action(); }
 
 /* Lists come back as arrays, which Mono cannot hand on: these answer with none. */
-int64_t HypGetSheetInfo(VARIANT sheet, VARIANT *names, VARIANT *values)
+int32_t HypGetSheetInfo(VARIANT sheet, VARIANT *names, VARIANT *values)
 {
     sheet_of(&sheet);
     names->vt = values->vt = VT_EMPTY;
     return 0;
 }
 
-int64_t HypGetDimensions(VARIANT sheet, VARIANT *names, VARIANT *types)
+int32_t HypGetDimensions(VARIANT sheet, VARIANT *names, VARIANT *types)
 {
     sheet_of(&sheet);
     names->vt = types->vt = VT_EMPTY;

@@ -53,9 +53,14 @@ namespace ExcelAddIn1.Tests
         }
 
         [Fact]
-        public void RetrieveWhileNotConnected_ShowsTheHandlersMessage()
+        public void RetrieveAndSubmitWhileNotConnected_ShowTheHandlersMessage_AndNoCompletion()
         {
             Assert.Equal(new[] { "An Error Has Occured" }, Dialogs.Run(Ribbon.sbtnRetrieve.PerformClick));
+            Assert.True(Ribbon1.HypRetrieve("Sheet1") < 0);
+
+            AddIn.Excel.StatusBar = "";
+            Assert.Equal(new[] { "An Error Has Occured" }, Dialogs.Run(Ribbon.btnSubmit.PerformClick));
+            Assert.Equal("", AddIn.Excel.StatusBar);
         }
 
         [Fact]
