@@ -544,9 +544,9 @@ namespace ExcelAddIn1
             Ribbon1.HypSetSheetOption(ActiveSheet, 6, true);
             Ribbon1.HypSetSheetOption(ActiveSheet, 7, true);
             Ribbon1.HypSetSheetOption(ActiveSheet, 9, true);
-            Ribbon1.HypSetSheetOption(ActiveSheet, 41, true);
-            Ribbon1.HypSetSheetOption(ActiveSheet, 42, true);
-            Ribbon1.HypSetSheetOption(ActiveSheet, 43, true);
+            Ribbon1.HypSetOption(41, true, ActiveSheet);
+            Ribbon1.HypSetOption(42, true, ActiveSheet);
+            Ribbon1.HypSetOption(43, true, ActiveSheet);
             try
             {
                 var answer = Ribbon1.HypRetrieve(ActiveSheet.Name);
@@ -567,9 +567,9 @@ namespace ExcelAddIn1
                 Ribbon1.HypSetSheetOption(ActiveSheet, 7, Convert.ToBoolean(retvalZero.boolVal));
                 Ribbon1.HypSetSheetOption(ActiveSheet, 9, Convert.ToBoolean(retvalMissing.boolVal));
 
-                Ribbon1.HypSetSheetOption(ActiveSheet, 41, (bool)rowIndndentLevelValue);
-                Ribbon1.HypSetSheetOption(ActiveSheet, 42, (bool)colIndndentLevelValue);
-                Ribbon1.HypSetSheetOption(ActiveSheet, 43, (bool)metaIndndentLevelValue);
+                Ribbon1.HypSetOption(41, (bool)rowIndndentLevelValue, ActiveSheet);
+                Ribbon1.HypSetOption(42, (bool)colIndndentLevelValue, ActiveSheet);
+                Ribbon1.HypSetOption(43, (bool)metaIndndentLevelValue, ActiveSheet);
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
@@ -597,9 +597,9 @@ namespace ExcelAddIn1
             Ribbon1.HypSetSheetOption(ActiveSheet, 6, false);
             Ribbon1.HypSetSheetOption(ActiveSheet, 7, false);
             Ribbon1.HypSetSheetOption(ActiveSheet, 9, false);
-            Ribbon1.HypSetSheetOption(ActiveSheet, 41, false);
-            Ribbon1.HypSetSheetOption(ActiveSheet, 42, false);
-            Ribbon1.HypSetSheetOption(ActiveSheet, 43, false);
+            Ribbon1.HypSetOption(41, false, ActiveSheet);
+            Ribbon1.HypSetOption(42, false, ActiveSheet);
+            Ribbon1.HypSetOption(43, false, ActiveSheet);
             try
             {
                 var answer = Ribbon1.HypRetrieve(ActiveSheet.Name);
@@ -620,9 +620,9 @@ namespace ExcelAddIn1
                 Ribbon1.HypSetSheetOption(ActiveSheet, 7, Convert.ToBoolean(retvalZero.boolVal));
                 Ribbon1.HypSetSheetOption(ActiveSheet, 9, Convert.ToBoolean(retvalMissing.boolVal));
 
-                Ribbon1.HypSetSheetOption(ActiveSheet, 41, (bool)rowIndndentLevelValue);
-                Ribbon1.HypSetSheetOption(ActiveSheet, 42, (bool)colIndndentLevelValue);
-                Ribbon1.HypSetSheetOption(ActiveSheet, 43, (bool)metaIndndentLevelValue);
+                Ribbon1.HypSetOption(41, (bool)rowIndndentLevelValue, ActiveSheet);
+                Ribbon1.HypSetOption(42, (bool)colIndndentLevelValue, ActiveSheet);
+                Ribbon1.HypSetOption(43, (bool)metaIndndentLevelValue, ActiveSheet);
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;

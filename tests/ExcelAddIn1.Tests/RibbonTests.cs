@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using Xunit;
 
@@ -64,19 +65,32 @@ namespace ExcelAddIn1.Tests
         }
 
         [Fact]
-        public void SuppressAllAndNoSuppression_PutTheSheetsOptionsBack()
+        public void SuppressAllAndNoSuppression_RetrieveWithTheirColumnOptions_AndPutTheSheetsOptionsBack()
         {
-            AddIn.Connect();
             Ribbon.chkMissing.Checked = false;
             Ribbon.chkMissing.PerformClick();
             Ribbon.chkZero.Checked = true;
             Ribbon.chkZero.PerformClick();
+            Ribbon.chkColMissing.Checked = true;
+            Ribbon.chkColMissing.PerformClick();
+            Ribbon.chkColZero.Checked = false;
+            Ribbon.chkColZero.PerformClick();
 
+            // Not connected, the retrieve's error shows while its options are in force.
+            object[] during = null;
+            Action<Form> readColumnOptions = form => { during = new[] { AddIn.Option(41, "Sheet1"), AddIn.Option(42, "Sheet1") }; form.Close(); };
+            Dialogs.Run(Ribbon.btnRetrieveSupOn.PerformClick, readColumnOptions);
+            Assert.Equal(new object[] { true, true }, during);
+            Dialogs.Run(Ribbon.btnNoSuppression.PerformClick, readColumnOptions);
+            Assert.Equal(new object[] { false, false }, during);
+
+            AddIn.Connect();
             Assert.Empty(Dialogs.Run(Ribbon.btnRetrieveSupOn.PerformClick));
             Assert.Empty(Dialogs.Run(Ribbon.btnNoSuppression.PerformClick));
 
             Assert.True(AddIn.SheetOption("Sheet1", 6));
             Assert.False(AddIn.SheetOption("Sheet1", 7));
+            Assert.Equal(new object[] { false, true }, new[] { AddIn.Option(41, "Sheet1"), AddIn.Option(42, "Sheet1") });
         }
 
         [Fact]
