@@ -415,18 +415,24 @@ namespace ExcelAddIn1
         private void btnCopySheet_Click(object sender, RibbonControlEventArgs e)
         {
             Globals.ThisAddIn.Application.DisplayAlerts = false;
-            string txt = "Enter New Worksheet Name";
-            if (Ribbon1.InputBox("Copy Worksheet", "New Worksheet Name", ref txt) == DialogResult.OK)
+            try
             {
-                Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
-                Excel.Workbook ActiveWorkbook = Globals.ThisAddIn.Application.ActiveWorkbook;
-                ActiveSheet.Copy(Type.Missing, ActiveWorkbook.Sheets[ActiveWorkbook.Sheets.Count]);
-                ActiveWorkbook.Sheets[ActiveWorkbook.Sheets.Count].Name = txt;
-                ((Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet).Move(Globals.ThisAddIn.Application.Worksheets[ActiveSheet.Index + 1]);
-                Ribbon1.HypCopyMetaData(ActiveSheet.Name, txt); ;
-                Globals.ThisAddIn.Refresh_Suppression(ActiveSheet.Name);
+                string txt = "Enter New Worksheet Name";
+                if (Ribbon1.InputBox("Copy Worksheet", "New Worksheet Name", ref txt) == DialogResult.OK)
+                {
+                    Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
+                    Excel.Workbook ActiveWorkbook = Globals.ThisAddIn.Application.ActiveWorkbook;
+                    ActiveSheet.Copy(Type.Missing, ActiveWorkbook.Sheets[ActiveWorkbook.Sheets.Count]);
+                    ActiveWorkbook.Sheets[ActiveWorkbook.Sheets.Count].Name = txt;
+                    ((Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet).Move(Globals.ThisAddIn.Application.Worksheets[ActiveSheet.Index + 1]);
+                    Ribbon1.HypCopyMetaData(ActiveSheet.Name, txt); ;
+                    Globals.ThisAddIn.Refresh_Suppression(ActiveSheet.Name);
+                }
             }
-            Globals.ThisAddIn.Application.DisplayAlerts = true;
+            finally
+            {
+                Globals.ThisAddIn.Application.DisplayAlerts = true;
+            }
         }
         private void btnZapSheet_Click(object sender, RibbonControlEventArgs e)
         {
@@ -495,6 +501,7 @@ namespace ExcelAddIn1
 
             DialogResult dialogResult = form.ShowDialog();
             value = textBox.Text;
+            form.Dispose();
             return dialogResult;
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for Excel as the add-in's host: makes the Excel stand-in with a workbook of three sheets,
 // loads the add-in as a host would, and shows its ribbon tab in a window where each control can be
-// clicked. It starts the add-in and nothing more.
+// clicked. It starts the add-in and nothing more; an error that the add-in throws from a control's
+// handler is shown in a message and the window stays, as the host shows add-in errors.
 using System;
 using System.ComponentModel.Design;
 using System.Linq;
@@ -40,6 +41,7 @@ namespace ExcelHost
         static void Main()
         {
             System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.ThreadException += (s, e) => System.Windows.Forms.MessageBox.Show(e.Exception.Message, "Add-in Error");
             System.Windows.Forms.Application.Run(new HostWindow(Start()));
         }
     }

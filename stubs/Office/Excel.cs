@@ -81,9 +81,21 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Dictionary<(int, int), Range> cells = new Dictionary<(int, int), Range>();
         private readonly Workbook workbook;
 
-        public Worksheet(Workbook workbook, string name) { this.workbook = workbook; Name = name; Cells = new Range(this, 1, 1, 1, 1); }
+        private string name;
 
-        public string Name { get; set; }
+        public Worksheet(Workbook workbook, string name) { this.workbook = workbook; this.name = name; Cells = new Range(this, 1, 1, 1, 1); }
+
+        /// <summary>A name that another sheet of the workbook has, in any case, is refused.</summary>
+        public string Name
+        {
+            get => name;
+            set
+            {
+                if (workbook.Sheets.List.Any(s => s != this && string.Equals(s.Name, value, StringComparison.OrdinalIgnoreCase)))
+                    throw new ArgumentException("That name is already taken. Try a different one.");
+                name = value;
+            }
+        }
         public int Index => workbook.Sheets.List.IndexOf(this) + 1;
 
         /// <summary>Indexed [row, column] from 1, like the sheet's grid.</summary>
@@ -111,8 +123,11 @@ namespace Microsoft.Office.Interop.Excel
             copy.Activate();
         }
 
+        /// <summary>Moving a sheet before or after itself leaves it where it is.</summary>
         public void Move(object Before, object After = null)
         {
+            if (Before == this || After == this)
+                return;
             workbook.Sheets.List.Remove(this);
             Insert(this, Before, After);
         }

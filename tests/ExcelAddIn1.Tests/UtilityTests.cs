@@ -34,6 +34,12 @@ namespace ExcelAddIn1.Tests
             Assert.Equal(new object[] { false, 5.0, true }, new[] { other.HasFormula, other.Value2, sum.HasFormula });
         }
 
+        private static Action<Form> NameTheCopy(string name) => input =>
+        {
+            input.Controls.OfType<TextBox>().Single().Text = name;
+            input.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+        };
+
         [Fact]
         public void CopyWorksheet_PutsTheCopyRightAfterTheOriginal_WithItsOptions()
         {
@@ -41,16 +47,19 @@ namespace ExcelAddIn1.Tests
             AddIn.Ribbon.chkMissing.Checked = false;
             AddIn.Ribbon.chkMissing.PerformClick();
 
-            Dialogs.Run(AddIn.Ribbon.btnCopySheet.PerformClick, input =>
-            {
-                input.Controls.OfType<TextBox>().Single().Text = "Budget";
-                input.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-            });
+            Dialogs.Run(AddIn.Ribbon.btnCopySheet.PerformClick, NameTheCopy("Budget"));
 
             string[] names = AddIn.Excel.ActiveWorkbook.Sheets.Cast<Excel.Worksheet>().Select(s => s.Name).ToArray();
             Assert.Equal(new[] { "Sheet1", "Budget" }, names.Take(2));
             Assert.True(AddIn.SheetOption("Budget", 6));
             Assert.True(AddIn.Ribbon.chkMissing.Checked);
+            Assert.True(AddIn.Excel.DisplayAlerts);
+        }
+
+        [Fact]
+        public void CopyWorksheet_ToANameAlreadyTaken_TurnsTheAlertsBackOn()
+        {
+            Assert.ThrowsAny<ArgumentException>(() => Dialogs.Run(AddIn.Ribbon.btnCopySheet.PerformClick, NameTheCopy("Sheet2")));
             Assert.True(AddIn.Excel.DisplayAlerts);
         }
 
