@@ -44,7 +44,7 @@ namespace ExcelAddIn1
         /// </summary>
         public static string ReadRegistryString(string keyCategory, string key)
         {
-            RegistryKey SWKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\"+ keyCategory, true);
+            using RegistryKey SWKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\"+ keyCategory, true);
 
             string toReturn = "";
 
@@ -202,7 +202,7 @@ namespace ExcelAddIn1
             // With several processors, the last one returned wins.
             foreach (ManagementObject mo in mbsList)
             {
-                cpuId = mo["ProcessorID"].ToString();
+                cpuId = (string)mo["ProcessorID"];
             }
 
             ManagementObjectSearcher moboSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_BaseBoard");
@@ -226,7 +226,7 @@ namespace ExcelAddIn1
             string uniqueComputerId = cpuId + "_" + motherboardSerialNo + "_" + volumeSerialNumber;
 
             uniqueComputerId = uniqueComputerId.ToUpper();
-            if (uniqueComputerId == "")
+            if (uniqueComputerId == "__")
             {
                 uniqueComputerId = getBackupUniqueId();
             }
@@ -317,11 +317,11 @@ namespace ExcelAddIn1
             RibbonSeparator separator1 = Globals.Ribbons.Ribbon1.Factory.CreateRibbonSeparator();
             Globals.Ribbons.Ribbon1.mnuConnection.Items.Add(separator1);
 
-            if(DoesKeyExist(@"Software\Ralnevel Solutions\PowerAdhocRibbon\Connections", "Connections") == false)
+            if(DoesKeyExist("Connections", "Connections") == false)
             {
                 Registry.CurrentUser.CreateSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\Connections");
             }
-            RegistryKey SWKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\Connections", true);
+            using RegistryKey SWKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\Connections", true);
             string[] tempKeys = SWKey.GetSubKeyNames();
 
             // Each subkey under Connections becomes one button.

@@ -57,8 +57,8 @@ namespace ExcelAddIn1
             DialogResult result = dlg.ShowDialog();
             if (result == DialogResult.OK)
             {
-                StreamWriter sw = new StreamWriter(dlg.FileName);
-                RegistryKey SWKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\Connections", true);
+                using StreamWriter sw = new StreamWriter(dlg.FileName);
+                using RegistryKey SWKey = Registry.CurrentUser.OpenSubKey(@"Software\Ralnevel Solutions\PowerAdhocRibbon\Connections", true);
                 string[] tempKeys = SWKey.GetSubKeyNames();
                 sw.WriteLine("Connection Name,Service Type,Url,User Name, Password, Account Type, Application Name, Plan Type");
                 foreach (string tempKey in tempKeys)
