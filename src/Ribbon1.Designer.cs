@@ -235,7 +235,7 @@ namespace ExcelAddIn1
 
         }
 
-        private void button2_Click(object sender, RibbonControlEventArgs e)
+        private void btnBlog_Click(object sender, RibbonControlEventArgs e)
         {
             Process.Start(@"http://www.lannobex.example");
         }
@@ -2212,7 +2212,7 @@ namespace ExcelAddIn1
             this.btnBlog.Name = "btnBlog";
             this.btnBlog.ScreenTip = "Opens LannoBex's BLOG";
             this.btnBlog.ShowImage = true;
-            this.btnBlog.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.button2_Click);
+            this.btnBlog.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnBlog_Click);
             // 
             // btnTraining
             // 

@@ -60,7 +60,7 @@ namespace ExcelAddIn1
             this.btnImport.TabIndex = 3;
             this.btnImport.Text = "Import Connections";
             this.btnImport.UseVisualStyleBackColor = true;
-            this.btnImport.Click += new System.EventHandler(this.button1_Click);
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
             // 
             // openFileDialog
             // 

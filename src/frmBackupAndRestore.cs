@@ -17,7 +17,7 @@ namespace ExcelAddIn1
         /// columns, each row after it is a connection whose values are saved under its name.
         /// Rows without a name are skipped.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnImport_Click(object sender, EventArgs e)
         {
             string[] lines = textBox1.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             string[] header = lines[0].Split(',');
