@@ -15,7 +15,7 @@ namespace ExcelAddIn1
 
         private void InitializeComponent()
         {
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtConnections = new System.Windows.Forms.TextBox();
             this.btnLoadFile = new System.Windows.Forms.Button();
             this.btnExport = new System.Windows.Forms.Button();
             this.btnImport = new System.Windows.Forms.Button();
@@ -23,14 +23,14 @@ namespace ExcelAddIn1
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.SuspendLayout();
             // 
-            // textBox1
+            // txtConnections
             // 
-            this.textBox1.Location = new System.Drawing.Point(24, 39);
-            this.textBox1.Multiline = true;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(536, 347);
-            this.textBox1.TabIndex = 0;
-            this.textBox1.Text = "export with  or without encrypted password\r\nimport with or without encrypted password\r\nOverwrite same connections\r\nReplace all connections";
+            this.txtConnections.Location = new System.Drawing.Point(24, 39);
+            this.txtConnections.Multiline = true;
+            this.txtConnections.Name = "txtConnections";
+            this.txtConnections.Size = new System.Drawing.Size(536, 347);
+            this.txtConnections.TabIndex = 0;
+            this.txtConnections.Text = "export with  or without encrypted password\r\nimport with or without encrypted password\r\nOverwrite same connections\r\nReplace all connections";
             // 
             // btnLoadFile
             // 
@@ -81,7 +81,7 @@ namespace ExcelAddIn1
             this.Controls.Add(this.btnImport);
             this.Controls.Add(this.btnExport);
             this.Controls.Add(this.btnLoadFile);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.txtConnections);
             this.Name = "frmBackupAndRestore";
             this.Text = "frmBackupAndRestore";
             this.ResumeLayout(false);
@@ -89,7 +89,7 @@ namespace ExcelAddIn1
 
         }
 
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txtConnections;
         private System.Windows.Forms.Button btnLoadFile;
         private System.Windows.Forms.Button btnExport;
         private System.Windows.Forms.Button btnImport;

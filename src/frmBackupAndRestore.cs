@@ -19,7 +19,7 @@ namespace ExcelAddIn1
         /// </summary>
         private void btnImport_Click(object sender, EventArgs e)
         {
-            string[] lines = textBox1.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            string[] lines = txtConnections.Text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             string[] header = lines[0].Split(',');
             for (int i = 0; i < header.Length; i++)
                 header[i] = header[i].Trim();
@@ -42,7 +42,7 @@ namespace ExcelAddIn1
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                textBox1.Text = File.ReadAllText(openFileDialog.FileName);
+                txtConnections.Text = File.ReadAllText(openFileDialog.FileName);
             }
         }
 

@@ -47,7 +47,7 @@ namespace ExcelAddIn1.Tests
         {
             Dialogs.Run(AddIn.Ribbon.btnImportConnections.PerformClick, form =>
             {
-                form.Find<TextBox>("textBox1").Text = "Connection Name,Service Type,Url,User Name, Password, Account Type, Application Name, Plan Type\r\n"
+                form.Find<TextBox>("txtConnections").Text = "Connection Name,Service Type,Url,User Name, Password, Account Type, Application Name, Plan Type\r\n"
                     + ",Cloud EPM,planning.example.com,analyst,x,,Vision,Plan1";
                 form.Press("btnImport");
                 form.Close();
