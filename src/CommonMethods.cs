@@ -173,7 +173,7 @@ namespace ExcelAddIn1
         /// </summary>
         public static string getBackupUniqueId()
         {
-            string GetMACAddress = "";
+            string uniqueId = "";
             var macAddr =
     (
         from nic in NetworkInterface.GetAllNetworkInterfaces()
@@ -184,9 +184,9 @@ namespace ExcelAddIn1
             // in case the network card mac doesn't work use the machine name
             string compName = Environment.MachineName.ToString();
             compName = removeOddIndexCharacters(compName);
-            GetMACAddress = macAddr + compName;
-            GetMACAddress = EncryptionHelper.Encrypt(GetMACAddress);
-            return GetMACAddress;
+            uniqueId = macAddr + compName;
+            uniqueId = EncryptionHelper.Encrypt(uniqueId);
+            return uniqueId;
         }
 
         /// <summary>

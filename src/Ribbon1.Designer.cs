@@ -107,7 +107,7 @@ namespace ExcelAddIn1
         [DllImport("HsAddin.dll", EntryPoint = "HypMenuVMemberSelection")]
         internal static extern int HypMenuVMemberSelection();
         [DllImport("HsAddin.dll", EntryPoint = "HypCopyMetaData")]
-        internal static extern int HypCopyMetaData([MarshalAs(UnmanagedType.Struct)] object vtSourceSheetName, [MarshalAs(UnmanagedType.Struct)] object vtDetinationSheetName);
+        internal static extern int HypCopyMetaData([MarshalAs(UnmanagedType.Struct)] object vtSourceSheetName, [MarshalAs(UnmanagedType.Struct)] object vtDestinationSheetName);
         [DllImport("HsAddin.dll", EntryPoint = "HypCreateConnection")]
         internal static extern int HypCreateConnection(
             [MarshalAs(UnmanagedType.Struct)] object vtSheetName,
@@ -537,15 +537,15 @@ namespace ExcelAddIn1
             sw.Start();
 
             Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
-            var retvalBlank = Ribbon1.HypGetSheetOption(ActiveSheet, 6);
+            var retvalMissing = Ribbon1.HypGetSheetOption(ActiveSheet, 6);
             var retvalZero = Ribbon1.HypGetSheetOption(ActiveSheet, 7);
-            var retvalMissing = Ribbon1.HypGetSheetOption(ActiveSheet, 9);
-            object rowIndndentLevelValue = 0;
-            Ribbon1.HypGetOption(41, out rowIndndentLevelValue, ActiveSheet);
-            object colIndndentLevelValue = 0;
-            Ribbon1.HypGetOption(42, out colIndndentLevelValue, ActiveSheet);
-            object metaIndndentLevelValue = 0;
-            Ribbon1.HypGetOption(43, out metaIndndentLevelValue, ActiveSheet);
+            var retvalAccess = Ribbon1.HypGetSheetOption(ActiveSheet, 9);
+            object columnMissingValue = 0;
+            Ribbon1.HypGetOption(41, out columnMissingValue, ActiveSheet);
+            object columnZeroValue = 0;
+            Ribbon1.HypGetOption(42, out columnZeroValue, ActiveSheet);
+            object columnAccessValue = 0;
+            Ribbon1.HypGetOption(43, out columnAccessValue, ActiveSheet);
 
             Ribbon1.HypSetSheetOption(ActiveSheet.Name, 6, true);
             Ribbon1.HypSetSheetOption(ActiveSheet, 6, true);
@@ -570,13 +570,13 @@ namespace ExcelAddIn1
             }
             finally
             {
-                Ribbon1.HypSetSheetOption(ActiveSheet, 6, Convert.ToBoolean(retvalBlank.boolVal));
+                Ribbon1.HypSetSheetOption(ActiveSheet, 6, Convert.ToBoolean(retvalMissing.boolVal));
                 Ribbon1.HypSetSheetOption(ActiveSheet, 7, Convert.ToBoolean(retvalZero.boolVal));
-                Ribbon1.HypSetSheetOption(ActiveSheet, 9, Convert.ToBoolean(retvalMissing.boolVal));
+                Ribbon1.HypSetSheetOption(ActiveSheet, 9, Convert.ToBoolean(retvalAccess.boolVal));
 
-                Ribbon1.HypSetOption(41, (bool)rowIndndentLevelValue, ActiveSheet);
-                Ribbon1.HypSetOption(42, (bool)colIndndentLevelValue, ActiveSheet);
-                Ribbon1.HypSetOption(43, (bool)metaIndndentLevelValue, ActiveSheet);
+                Ribbon1.HypSetOption(41, (bool)columnMissingValue, ActiveSheet);
+                Ribbon1.HypSetOption(42, (bool)columnZeroValue, ActiveSheet);
+                Ribbon1.HypSetOption(43, (bool)columnAccessValue, ActiveSheet);
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
@@ -590,15 +590,15 @@ namespace ExcelAddIn1
             sw.Start();
 
             Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
-            var retvalBlank = Ribbon1.HypGetSheetOption(ActiveSheet, 6);
+            var retvalMissing = Ribbon1.HypGetSheetOption(ActiveSheet, 6);
             var retvalZero = Ribbon1.HypGetSheetOption(ActiveSheet, 7);
-            var retvalMissing = Ribbon1.HypGetSheetOption(ActiveSheet, 9);
-            object rowIndndentLevelValue = 0;
-            Ribbon1.HypGetOption(41, out rowIndndentLevelValue, ActiveSheet);
-            object colIndndentLevelValue = 0;
-            Ribbon1.HypGetOption(42, out colIndndentLevelValue, ActiveSheet);
-            object metaIndndentLevelValue = 0;
-            Ribbon1.HypGetOption(43, out metaIndndentLevelValue, ActiveSheet);
+            var retvalAccess = Ribbon1.HypGetSheetOption(ActiveSheet, 9);
+            object columnMissingValue = 0;
+            Ribbon1.HypGetOption(41, out columnMissingValue, ActiveSheet);
+            object columnZeroValue = 0;
+            Ribbon1.HypGetOption(42, out columnZeroValue, ActiveSheet);
+            object columnAccessValue = 0;
+            Ribbon1.HypGetOption(43, out columnAccessValue, ActiveSheet);
 
             Ribbon1.HypSetSheetOption(ActiveSheet.Name, 6, true);
             Ribbon1.HypSetSheetOption(ActiveSheet, 6, false);
@@ -623,13 +623,13 @@ namespace ExcelAddIn1
             }
             finally
             {
-                Ribbon1.HypSetSheetOption(ActiveSheet, 6, Convert.ToBoolean(retvalBlank.boolVal));
+                Ribbon1.HypSetSheetOption(ActiveSheet, 6, Convert.ToBoolean(retvalMissing.boolVal));
                 Ribbon1.HypSetSheetOption(ActiveSheet, 7, Convert.ToBoolean(retvalZero.boolVal));
-                Ribbon1.HypSetSheetOption(ActiveSheet, 9, Convert.ToBoolean(retvalMissing.boolVal));
+                Ribbon1.HypSetSheetOption(ActiveSheet, 9, Convert.ToBoolean(retvalAccess.boolVal));
 
-                Ribbon1.HypSetOption(41, (bool)rowIndndentLevelValue, ActiveSheet);
-                Ribbon1.HypSetOption(42, (bool)colIndndentLevelValue, ActiveSheet);
-                Ribbon1.HypSetOption(43, (bool)metaIndndentLevelValue, ActiveSheet);
+                Ribbon1.HypSetOption(41, (bool)columnMissingValue, ActiveSheet);
+                Ribbon1.HypSetOption(42, (bool)columnZeroValue, ActiveSheet);
+                Ribbon1.HypSetOption(43, (bool)columnAccessValue, ActiveSheet);
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
@@ -995,12 +995,12 @@ namespace ExcelAddIn1
             object PrpNames = new object();
             object PrpValues = new object();
             var retVal = Ribbon1.HypGetSheetInfo(ActiveSheet, ref PrpNames, ref PrpValues);
-            string[] VanPrpNames = PrpNames as string[];
+            string[] VarPrpNames = PrpNames as string[];
             string[] VarPrpValues = PrpValues as string[];
             Dictionary<string, string> Props = new Dictionary<string, string>();
-            for (int i = 0; i < VanPrpNames.Length; i++)
+            for (int i = 0; i < VarPrpNames.Length; i++)
             {
-                Props.Add(VanPrpNames[i], VarPrpValues[i]);
+                Props.Add(VarPrpNames[i], VarPrpValues[i]);
             }
             MessageBox.Show(Props["Sheet Type"]);
             MessageBox.Show(Props["Connected"]);
