@@ -110,11 +110,7 @@ namespace ExcelAddIn1
 
         public static String[] GetConnections()
         {
-            string[] toReturn = null;
-            List<string> lstAvailableConnections = new List<string>();
-            lstAvailableConnections.AddRange(GetSubKeyNames("Connections"));
-            toReturn = lstAvailableConnections.ToArray();
-            return toReturn;
+            return GetSubKeyNames("Connections");
         }
 
         /// <summary>
@@ -182,7 +178,7 @@ namespace ExcelAddIn1
     ).FirstOrDefault();
 
             // in case the network card mac doesn't work use the machine name
-            string compName = Environment.MachineName.ToString();
+            string compName = Environment.MachineName;
             compName = removeOddIndexCharacters(compName);
             uniqueId = macAddr + compName;
             uniqueId = EncryptionHelper.Encrypt(uniqueId);

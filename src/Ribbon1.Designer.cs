@@ -338,7 +338,7 @@ namespace ExcelAddIn1
                 return;
             }
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The data submission completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The data submission completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void drpZoom_SelectionChanged(object sender, RibbonControlEventArgs e)
@@ -425,7 +425,7 @@ namespace ExcelAddIn1
                     ActiveSheet.Copy(Type.Missing, ActiveWorkbook.Sheets[ActiveWorkbook.Sheets.Count]);
                     ActiveWorkbook.Sheets[ActiveWorkbook.Sheets.Count].Name = txt;
                     ((Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet).Move(Globals.ThisAddIn.Application.Worksheets[ActiveSheet.Index + 1]);
-                    Ribbon1.HypCopyMetaData(ActiveSheet.Name, txt); ;
+                    Ribbon1.HypCopyMetaData(ActiveSheet.Name, txt);
                     Globals.ThisAddIn.Refresh_Suppression(ActiveSheet.Name);
                 }
             }
@@ -527,7 +527,7 @@ namespace ExcelAddIn1
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnRetrieveSupOn_Click(object sender, RibbonControlEventArgs e)
@@ -540,11 +540,11 @@ namespace ExcelAddIn1
             var retvalMissing = Ribbon1.HypGetSheetOption(ActiveSheet, 6);
             var retvalZero = Ribbon1.HypGetSheetOption(ActiveSheet, 7);
             var retvalAccess = Ribbon1.HypGetSheetOption(ActiveSheet, 9);
-            object columnMissingValue = 0;
+            object columnMissingValue;
             Ribbon1.HypGetOption(41, out columnMissingValue, ActiveSheet);
-            object columnZeroValue = 0;
+            object columnZeroValue;
             Ribbon1.HypGetOption(42, out columnZeroValue, ActiveSheet);
-            object columnAccessValue = 0;
+            object columnAccessValue;
             Ribbon1.HypGetOption(43, out columnAccessValue, ActiveSheet);
 
             Ribbon1.HypSetSheetOption(ActiveSheet.Name, 6, true);
@@ -580,7 +580,7 @@ namespace ExcelAddIn1
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnNoSuppression_Click(object sender, RibbonControlEventArgs e)
@@ -593,11 +593,11 @@ namespace ExcelAddIn1
             var retvalMissing = Ribbon1.HypGetSheetOption(ActiveSheet, 6);
             var retvalZero = Ribbon1.HypGetSheetOption(ActiveSheet, 7);
             var retvalAccess = Ribbon1.HypGetSheetOption(ActiveSheet, 9);
-            object columnMissingValue = 0;
+            object columnMissingValue;
             Ribbon1.HypGetOption(41, out columnMissingValue, ActiveSheet);
-            object columnZeroValue = 0;
+            object columnZeroValue;
             Ribbon1.HypGetOption(42, out columnZeroValue, ActiveSheet);
-            object columnAccessValue = 0;
+            object columnAccessValue;
             Ribbon1.HypGetOption(43, out columnAccessValue, ActiveSheet);
 
             Ribbon1.HypSetSheetOption(ActiveSheet.Name, 6, true);
@@ -633,7 +633,7 @@ namespace ExcelAddIn1
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void chkSuppressEmptyBlocks_Click(object sender, RibbonControlEventArgs e)
@@ -658,11 +658,10 @@ namespace ExcelAddIn1
 
         private void cboReplacement_TextChanged(object sender, RibbonControlEventArgs e)
         {
-            object retVal = "";
+            object retVal;
             Excel.Worksheet ActiveSheet = Globals.ThisAddIn.Application.ActiveWorkbook.ActiveSheet;
             Ribbon1.HypGetOption(13, out retVal, ActiveSheet);
             string pgfRetVal = retVal.ToString();
-            retVal = "";
             Ribbon1.HypGetOption(14, out retVal, ActiveSheet);
             string nvRetVal = retVal.ToString();
 
@@ -709,7 +708,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, null, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomInNext_Click(object sender, RibbonControlEventArgs e)
@@ -723,7 +722,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, 0, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomInAll_Click(object sender, RibbonControlEventArgs e)
@@ -737,7 +736,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, 1, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomInBottom_Click(object sender, RibbonControlEventArgs e)
@@ -751,7 +750,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, 2, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomInSiblings_Click(object sender, RibbonControlEventArgs e)
@@ -765,7 +764,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, 3, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomInSameLevel_Click(object sender, RibbonControlEventArgs e)
@@ -779,7 +778,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, 4, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomInGeneration_Click(object sender, RibbonControlEventArgs e)
@@ -793,7 +792,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, 5, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomInFormulas_Click(object sender, RibbonControlEventArgs e)
@@ -807,7 +806,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomIn(ActiveSheet, r1, 6, false);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnZoomOut_Click(object sender, RibbonControlEventArgs e)
@@ -821,7 +820,7 @@ namespace ExcelAddIn1
             Ribbon1.HypZoomOut(ActiveSheet, r1);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void sbtnPivot_Click(object sender, RibbonControlEventArgs e)
@@ -832,7 +831,7 @@ namespace ExcelAddIn1
             long retVal = Ribbon1.HypMenuVPivot();
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnPivotPOV_Click(object sender, RibbonControlEventArgs e)
@@ -846,7 +845,7 @@ namespace ExcelAddIn1
             long retVal = Ribbon1.HypPivotToPOV(ActiveSheet, r1);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnKeepOnly_Click(object sender, RibbonControlEventArgs e)
@@ -860,7 +859,7 @@ namespace ExcelAddIn1
             Ribbon1.HypKeepOnly(ActiveSheet, r1);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnRemoveOnly_Click(object sender, RibbonControlEventArgs e)
@@ -873,7 +872,7 @@ namespace ExcelAddIn1
             Ribbon1.HypRemoveOnly(ActiveSheet, r1);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnMemberSelection_Click(object sender, RibbonControlEventArgs e)
@@ -907,7 +906,7 @@ namespace ExcelAddIn1
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnRefreshAll_Click(object sender, RibbonControlEventArgs e)
@@ -927,7 +926,7 @@ namespace ExcelAddIn1
             }
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void cmdPivot_Click(object sender, RibbonControlEventArgs e)
@@ -941,7 +940,7 @@ namespace ExcelAddIn1
             long retVal = Ribbon1.HypPivotToPOV(ActiveSheet, r1);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnManage_Click(object sender, RibbonControlEventArgs e)
@@ -980,7 +979,7 @@ namespace ExcelAddIn1
             long retVal = Ribbon1.HypSetAliasTable(ActiveSheet, "None");
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnDefault_Click(object sender, RibbonControlEventArgs e)
@@ -1007,7 +1006,7 @@ namespace ExcelAddIn1
             if (Props.ContainsKey("Application"))
                 MessageBox.Show(Props["Application"]);
             var rsTransform = Ribbon1.HypIsConnectedToSharedConnections();
-            Object url = "";
+            Object url;
             var rsTransformSub = Ribbon1.HypGetSharedConnectionsURL(out url);
             MessageBox.Show(url.ToString());
             string[] Connections = CommonMethods.GetConnections();
@@ -1136,7 +1135,7 @@ namespace ExcelAddIn1
             long retVal = Ribbon1.HypSetAliasTable(ActiveSheet, "Default");
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnUndo_Click(object sender, RibbonControlEventArgs e)
@@ -1149,7 +1148,7 @@ namespace ExcelAddIn1
             long retVal = Smartview.HypUndo(ActiveSheet.Name);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnRedo_Click(object sender, RibbonControlEventArgs e)
@@ -1162,7 +1161,7 @@ namespace ExcelAddIn1
             long retVal = Smartview.HypRedo(ActiveSheet.Name);
             sw.Stop();
             var ThisApplication = Globals.ThisAddIn.Application;
-            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds).ToString();
+            ThisApplication.StatusBar = String.Format("The refresh completed in {0:n} seconds", sw.Elapsed.TotalSeconds);
         }
 
         private void btnFormatExcel_Click_1(object sender, RibbonControlEventArgs e)

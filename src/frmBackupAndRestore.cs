@@ -78,8 +78,6 @@ namespace ExcelAddIn1
                     tempLine = tempLine + CommonMethods.ReadRegistryString("Connections\\" + tempKey, "Plan Type");
                     sw.WriteLine(tempLine);
                 }
-
-                sw.Close();
             }
 
 
